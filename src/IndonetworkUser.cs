@@ -1,0 +1,7 @@
+namespace Obsalin
+{
+    public class IndonetworkUser
+    {
+        public IndonetworkUserData data { set; get; }
+    }
+}
