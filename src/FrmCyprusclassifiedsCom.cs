@@ -17,6 +17,16 @@ namespace Obsalin
 {
 	public partial class FrmCyprusclassifiedsCom : FrmWithCallBack
 	{
+		public FrmCyprusclassifiedsCom(AppSession session)
+		{
+			Session = session;
+			ToolName = session.Name;
+			Text = ToolName;
+			Log = new LogList { OnAdd = () => CountNewMessage++ };
+			Result = new DataList<Lead>();
+			Session.SetData(Result, Log);
+			FormClosing += (sender, e) => Stop();
+		}
 		public void Stop()
 		{
 			Session.IsProcessing = false;
@@ -87,8 +97,7 @@ namespace Obsalin
 		public void ShowWaiting(int inSecond)
 		{
 			Invoke((System.Action)delegate () {
-				 
-
+				AddLog($"Waiting {inSecond} {BaseConfig<CT>.Current.Seconds}");
 			});
 
 		}

@@ -224,7 +224,7 @@ namespace Obsalin
                     var begin = StringHelper.GetBetween(PhoneFormat.Text, "s+(", ").");
                     if (string.IsNullOrEmpty(FilterPhoneInitial.Text) == false)
                     {
-                        var items = FilterPhoneInitial.Text.Split(",", StringSplitOptions.None);
+                        var items = FilterPhoneInitial.Text.Split(new[] { "," }, StringSplitOptions.None);
                         List<string> arrPhone = new();
                         foreach (var item in items)
                         {
