@@ -1,6 +1,7 @@
 using Sunny.UI;
 using System;
 using System.Collections.Generic;
+using System.Windows.Forms;
 
 namespace Obsalin
 {
@@ -150,6 +151,8 @@ namespace Obsalin
             catch (Exception ex)
             {
                 App.Debug($"批量设置中保存时发生错误 ({step}, {ex.Message})", "FrmIndonetworkCoIdSetting [批量设置更命名]");
+                DialogResult = DialogResult.None;
+                MessageBox.Show(this, ex.Message, Text);
             }
         }
 

@@ -3,6 +3,7 @@ using Obsalin;
 using Sunny.UI;
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -65,6 +66,17 @@ public class SettingsDialogTests
         Find<UITextBox>(form, "FilterUrls").Text = "a.com";
         var output = new StringWriter();
         var console = Console.Out;
+        string shown = null;
+        using var closeMessage = new Timer { Interval = 100 };
+        closeMessage.Tick += (_, _) =>
+        {
+            foreach (var message in Application.OpenForms.Cast<Form>().Where(open => open != form).ToList())
+            {
+                shown = message.Text;
+                message.Close();
+            }
+        };
+        closeMessage.Start();
         Console.SetOut(output);
         try
         {
@@ -80,6 +92,8 @@ public class SettingsDialogTests
         Assert.Equal(7, session.Cfg.IntervalListMin);
         Assert.Equal("", session.Cfg.FilterUrls);
         Assert.Equal(updated, session.LastUpdate);
+        Assert.Equal(form.Text, shown);
+        Assert.Equal(DialogResult.None, form.DialogResult);
     }
 
     [Fact]
