@@ -97,8 +97,7 @@ namespace Obsalin
 
         private void BtnReset_Click(System.Object sender, System.EventArgs e)
         {
-            AppSettings cfg = new();
-            SetCfg(cfg);
+            SetCfg(new AppSettings());
         }
 
         private void IsSaveOnlyHasPhone_CheckedChanged(System.Object sender, System.EventArgs e)
